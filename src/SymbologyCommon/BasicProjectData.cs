@@ -239,15 +239,6 @@ namespace LANNOLOR.Amelia.ProjectNodeData.SymbologyCommon
         {
             get; set;
         }
-
-        /// <summary>
-        /// This hides the inherited IsList, so the value seen depends on whether the object is
-        /// reached through this class or through the base.
-        /// </summary>
-        public bool IsList
-        {
-            get; set;
-        }
     }
 
     [Serializable]
@@ -639,10 +630,6 @@ namespace LANNOLOR.Amelia.ProjectNodeData.SymbologyCommon
     [Serializable]
     public class ProjectBackgroundMapData : IProjectSymbologyData, IBackgroundMapProps
     {
-        /// <summary>
-        /// The set value of _nodeTitle is kept but never returned, because NodeTitle always gives
-        /// the fixed text.
-        /// </summary>
         private string _nodeTitle = "Background map";
         private string _nodeKey = "BackLayer";
 
@@ -693,8 +680,7 @@ namespace LANNOLOR.Amelia.ProjectNodeData.SymbologyCommon
 
         public string NodeTitle
         {
-            // The title is always "Background map", whatever was set.
-            get { return "Background map"; }
+            get { return _nodeTitle; }
             set { _nodeTitle = value; }
         }
 

@@ -90,14 +90,13 @@ namespace LANNOLOR.Amelia.ProjectNodeData.SymbologyCommon
         }
 
         /// <summary>
-        /// This is an auto-property with no starting value, so it holds the enum's zero value until
-        /// set.
+        /// Starts as Custom_Raster_MzChart, the kind of this layer.
         /// </summary>
         public LayerCatogary LayerCatogary
         {
             get; set;
 
-        }
+        } = LayerCatogary.Custom_Raster_MzChart;
 
         #endregion
         #region Implementation of ISymbologyUIControlData
