@@ -79,12 +79,12 @@ namespace LANNOLOR.Amelia.ProjectLoaderPFS.Interface.SymbologyCommon
         {
             // If the CustomLabels setter stored null, the methods in this class throw
             // NullReferenceException.
-            return _labels.GetEnumerator() as IEnumerator<CustomLabel>;
+            return _labels.GetEnumerator();
         }
 
         IEnumerator IEnumerable.GetEnumerator()
         {
-            return _labels.GetEnumerator() as IEnumerator;
+            return _labels.GetEnumerator();
         }
 
         #endregion

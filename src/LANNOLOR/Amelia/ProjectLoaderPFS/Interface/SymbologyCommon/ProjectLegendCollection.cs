@@ -90,12 +90,12 @@ namespace LANNOLOR.Amelia.ProjectLoaderPFS.Interface.SymbologyCommon
 
         public IEnumerator<Legend> GetEnumerator()
         {
-            return _legends.GetEnumerator() as IEnumerator<Legend>;
+            return _legends.GetEnumerator();
         }
 
         IEnumerator IEnumerable.GetEnumerator()
         {
-            return _legends.GetEnumerator() as IEnumerator;
+            return _legends.GetEnumerator();
         }
 
         #endregion
