@@ -174,7 +174,7 @@ namespace LANNOLOR.Amelia.ProjectNodeData.ProfilePlotCommon
 			RatioEnabled = false;
             // The ratio of 1 only applies once RatioEnabled is true. It is kept as a decimal for
             // exact display.
-            Ratio = new decimal(1);
+            Ratio = 1m;
 		}
 		public bool Auto{ get; set; }
 		public bool PanOutsideRange{ get; set; }
