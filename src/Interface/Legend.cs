@@ -18,9 +18,9 @@ namespace LANNOLOR.Amelia.ProjectNodeData.Interface
             // The 4-point generic serif font is only a starting value. A Font holds a GDI handle,
             // so replaced fonts should be disposed by their owner.
             this.Font = new Font(FontFamily.GenericSerif, 4);
-            this.X = 0;
             // X and Y start at the origin. Show is not set, so a new legend is hidden until Show
             // is set to true.
+            this.X = 0;
             this.Y = 0;  
         }
 

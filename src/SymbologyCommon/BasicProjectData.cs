@@ -320,7 +320,6 @@ namespace LANNOLOR.Amelia.ProjectNodeData.SymbologyCommon
     {
         public ProjectImageLayerSymbologyData()
         {
-            // Custom images are shown by default.
             ShowSymbol = true;//by default, custom map should be shown.
         }
         public ProjectImageLayerSymbologyData(string fileName)
